@@ -5,6 +5,5 @@ foreach(PropertyDescriptor property in TypeDescriptor.GetProperties(typeof(Item)
 	Console.WriteLine(property.Name + ": " + (property.Description ?? "(absent)"));
 class Item {
 	[DevExpressXpfRibbonLocalizedDescription("Caption")] public int Caption { get; set; }
-	[DevExpressXpfRibbonLocalizedDescription("Glyph")] public int Glyph { get; set; }
 	[DevExpressXpfRibbonLocalizedDescription("Missing")] public int Missing { get; set; }
 }

@@ -13,21 +13,22 @@ namespace DevExpress.Xpf.Ribbon {
 		}
 		public override string Description {
 			get {
-				if(!this.loaded) {
-					// Set before the lookup, so the lookup runs at most once per instance.
-					this.loaded = true;
-					if(rm == null)
-						lock(typeof(DevExpressXpfRibbonLocalizedDescriptionAttribute)) {
-							// Checked again inside the lock so concurrent first reads create one
-							// shared ResourceManager.
-							if(rm == null)
-								rm = new ResourceManager("DevExpress.Xpf.Ribbon.Descriptions", typeof(DevExpressXpfRibbonLocalizedDescriptionAttribute).Assembly);
-						}
-					// The constructor stored the resource key as the description, so
-					// base.Description still holds the key here; a missing key leaves the
-					// description null.
-					this.DescriptionValue = rm.GetString(base.Description);
-				}
+				lock(this)
+					if(!this.loaded) {
+						// Set before the lookup, so the lookup runs at most once per instance.
+						this.loaded = true;
+						if(rm == null)
+							lock(typeof(DevExpressXpfRibbonLocalizedDescriptionAttribute)) {
+								// Checked again inside the lock so concurrent first reads create one
+								// shared ResourceManager.
+								if(rm == null)
+									rm = new ResourceManager("DevExpress.Xpf.Ribbon.Descriptions", typeof(DevExpressXpfRibbonLocalizedDescriptionAttribute).Assembly);
+							}
+						// The constructor stored the resource key as the description, so
+						// base.Description still holds the key here; a missing key leaves the
+						// description null.
+						this.DescriptionValue = rm.GetString(base.Description);
+					}
 				return base.Description;
 			}
 		}
