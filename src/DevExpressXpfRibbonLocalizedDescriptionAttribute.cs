@@ -1,7 +1,5 @@
 using System;
-using System.Text;
 using System.ComponentModel;
-using System.Reflection;
 using System.Resources;
 namespace DevExpress.Xpf.Ribbon {
 	[AttributeUsage(AttributeTargets.All)]
